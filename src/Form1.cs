@@ -22,7 +22,7 @@ namespace SoundpackComposer
         {
             InitializeComponent();
             // Empty cells show as an empty string instead of the image column's default null
-            // image, and untouched text cells read back as "" rather than null.
+            // image. Untouched text cells still read back as null, so they are read as Value + "".
             soundTable.DefaultCellStyle.NullValue = "";
         }
 
@@ -71,11 +71,11 @@ namespace SoundpackComposer
                     projectSaved = false;
                     tabnames.Clear();
 
-                    // The project name is the file name between the last backslash and ".spccf".
-                    // For example, "C:\packs\mine.spccf" gives "mine" and a projectDir of
+                    // The project name is the file name between the last directory separator and
+                    // ".spccf". For example, "C:\packs\mine.spccf" gives "mine" and a projectDir of
                     // "C:\packs\".
-                    projectName = ofd.FileName.Substring(ofd.FileName.LastIndexOf('\\') + 1, ofd.FileName.LastIndexOf(".spccf") - (ofd.FileName.LastIndexOf('\\') + 1));
-                    projectDir = ofd.FileName.Substring(0, ofd.FileName.LastIndexOf('\\') + 1);
+                    projectName = ofd.FileName.Substring(ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1, ofd.FileName.LastIndexOf(".spccf") - (ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1));
+                    projectDir = ofd.FileName.Substring(0, ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
                     msSaveAut.Enabled = true;
                     msSave.Enabled = true;
@@ -214,8 +214,8 @@ namespace SoundpackComposer
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     projectSaved = true;
-                    projectName = sfd.FileName.Substring(sfd.FileName.LastIndexOf('\\') + 1, sfd.FileName.LastIndexOf(".spccf") - (sfd.FileName.LastIndexOf('\\') + 1));
-                    projectDir = sfd.FileName.Substring(0, sfd.FileName.LastIndexOf('\\') + 1);
+                    projectName = sfd.FileName.Substring(sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1, sfd.FileName.LastIndexOf(".spccf") - (sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1));
+                    projectDir = sfd.FileName.Substring(0, sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     msExport.Enabled = true;
 
                     this.Text = projectName + " - SoundpackComposer";
@@ -412,7 +412,7 @@ namespace SoundpackComposer
                 // The directory part of the file path is replaced by "sound\". For example,
                 // "C:\wav\hi.wav" becomes "sound\hi.wav". Two files with the same name from
                 // different folders get the same entry path.
-                ICSharpCode.SharpZipLib.Zip.ZipEntry ze = new ICSharpCode.SharpZipLib.Zip.ZipEntry(sounds[i].Location.Replace(sounds[i].Location.Substring(0, sounds[i].Location.LastIndexOf('\\') + 1), @"sound\"));
+                ICSharpCode.SharpZipLib.Zip.ZipEntry ze = new ICSharpCode.SharpZipLib.Zip.ZipEntry(sounds[i].Location.Replace(sounds[i].Location.Substring(0, sounds[i].Location.LastIndexOf(Path.DirectorySeparatorChar) + 1), @"sound\"));
                 zos.PutNextEntry(ze);
 
                 FileStream fs1 = File.OpenRead(sounds[i].Location);
@@ -599,7 +599,7 @@ namespace SoundpackComposer
                     soundTable.Rows[rowsBefore + i].Cells[1].Value = SoundpackComposer.Properties.Resources.play_green;
                     // The vsay defaults to the file name without its ".wav" extension. For
                     // example, "C:\s\hello.wav" gives "hello".
-                    soundTable.Rows[rowsBefore + i].Cells[3].Value = ofd.FileNames[i].Substring(ofd.FileNames[i].LastIndexOf('\\') + 1, ofd.FileNames[i].LastIndexOf(".wav") - (ofd.FileNames[i].LastIndexOf('\\') + 1));
+                    soundTable.Rows[rowsBefore + i].Cells[3].Value = ofd.FileNames[i].Substring(ofd.FileNames[i].LastIndexOf(Path.DirectorySeparatorChar) + 1, ofd.FileNames[i].LastIndexOf(".wav") - (ofd.FileNames[i].LastIndexOf(Path.DirectorySeparatorChar) + 1));
                 }
             }
         }
@@ -645,7 +645,7 @@ namespace SoundpackComposer
                                 hidden = true;
 
                             sounds.Add(new Sound(soundTable.Rows[i].Cells[0].Value.ToString(), soundTable.Rows[i].Cells[2].Value.ToString(), soundTable.Rows[i].Cells[3].Value.ToString(), hidden,
-                                soundTable.Rows[i].Cells[5].Value.ToString(), soundTable.Rows[i].Cells[6].Value.ToString()));
+                                soundTable.Rows[i].Cells[5].Value + "", soundTable.Rows[i].Cells[6].Value + ""));
                         }
                     }
 
@@ -741,7 +741,7 @@ namespace SoundpackComposer
                 {
                     soundTable.Rows[e.RowIndex].Cells[2].Value = ofd.FileName;
                     soundTable.Rows[e.RowIndex].Cells[1].Value = Properties.Resources.play_green;
-                    soundTable.Rows[e.RowIndex].Cells[3].Value = ofd.FileName.Substring(ofd.FileName.LastIndexOf('\\') + 1, ofd.FileName.LastIndexOf(".wav") - (ofd.FileName.LastIndexOf('\\') + 1));
+                    soundTable.Rows[e.RowIndex].Cells[3].Value = ofd.FileName.Substring(ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1, ofd.FileName.LastIndexOf(".wav") - (ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1));
                 }
             }
             else if (e.ColumnIndex == 4 && e.RowIndex != -1)
@@ -1059,7 +1059,7 @@ namespace SoundpackComposer
                 soundTable.Rows.Add();
                 soundTable.Rows[soundTable.Rows.Count - 1].Cells[2].Value = ofd.FileName;
                 soundTable.Rows[soundTable.Rows.Count - 1].Cells[1].Value = Properties.Resources.play_green;
-                soundTable.Rows[soundTable.Rows.Count - 1].Cells[3].Value = ofd.FileName.Substring(ofd.FileName.LastIndexOf('\\') + 1, ofd.FileName.LastIndexOf(".wav") - (ofd.FileName.LastIndexOf('\\') + 1));
+                soundTable.Rows[soundTable.Rows.Count - 1].Cells[3].Value = ofd.FileName.Substring(ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1, ofd.FileName.LastIndexOf(".wav") - (ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1));
             }
         }
 
