@@ -435,8 +435,14 @@ namespace SoundpackComposer
             if (MessageBox.Show("Export succeeded.\r\nDo you wish to open the destination folder?", "Succes", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 Process p = new Process();
-                // Starting a directory path opens it in the shell's file browser.
+                // Starting a directory path opens it in the shell's file browser. Mono's shell
+                // execute never falls back to xdg-open, so on Unix xdg-open is started directly.
                 p.StartInfo.FileName = projectDir;
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    p.StartInfo.FileName = "xdg-open";
+                    p.StartInfo.Arguments = "\"" + projectDir + "\"";
+                }
                 p.Start();
             }
         }

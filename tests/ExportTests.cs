@@ -56,8 +56,9 @@ namespace SoundpackComposer.Tests
             }
             Assert.False(Directory.Exists(dir + "pack_temp"));
 
-            ui.Click("msExport_Click", "OK", "No");
-            Assert.StartsWith("File already exists.", ui.Seen.Last());
+            ui.Click("msExport_Click", "OK", "Yes", "Yes");
+            Assert.Contains(ui.Seen, seen => seen.StartsWith("File already exists."));
+            Assert.StartsWith("Succes", ui.Seen.Last());
         }
 
         [Fact]
