@@ -8,9 +8,9 @@ namespace SoundpackComposer.Tests
 {
     public class ExportTests
     {
-        static string Read(ZipArchive zip, string entry)
+        static string Read(ZipArchiveEntry entry)
         {
-            using (StreamReader reader = new StreamReader(zip.GetEntry(entry).Open()))
+            using (StreamReader reader = new StreamReader(entry.Open()))
                 return reader.ReadToEnd();
         }
 
@@ -42,7 +42,7 @@ namespace SoundpackComposer.Tests
                         Assert.Equal(File.ReadAllBytes(wav), bytes.ToArray());
                     }
 
-                string menu = Read(zip, zip.Entries[0].FullName);
+                string menu = Read(zip.Entries[0]);
                 Assert.Contains("text \"8. Extra Sounds\"", menu);
                 Assert.Contains("text \"1. Soundlist 1\"", menu);
                 Assert.Contains("text \"2. Soundlist 2\"", menu);
@@ -52,7 +52,7 @@ namespace SoundpackComposer.Tests
                 Assert.DoesNotContain("vsay bye", menu);
                 foreach (ZipArchiveEntry voice in zip.Entries.Skip(1).Take(2))
                     Assert.Equal(new[] { "male", "hi", "sound/hi.wav \"Hi all\"", "bye", "sound/bye.wav \"Bye all\"", "yo", "sound/yo.wav \"\"" },
-                        Read(zip, voice.FullName).Split('\n').Select(l => l.Trim()).Where(l => l.Length > 1));
+                        Read(voice).Split('\n').Select(l => l.Trim()).Where(l => l.Length > 1));
             }
             Assert.False(Directory.Exists(dir + "pack_temp"));
 
