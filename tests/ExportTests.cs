@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace SoundpackComposer.Tests
@@ -56,9 +59,18 @@ namespace SoundpackComposer.Tests
             }
             Assert.False(Directory.Exists(dir + "pack_temp"));
 
+            // A stand-in xdg-open, first on PATH, notes the folder it is handed: the real one may start
+            // a terminal browser that outlives the tests.
+            File.WriteAllText(dir + "xdg-open", "#!/bin/sh\necho \"$1\" > \"$0.folder\"\n");
+            Process.Start("chmod", "+x " + dir + "xdg-open").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             ui.Click("msExport_Click", "OK", "Yes", "Yes");
             Assert.Contains(ui.Seen, seen => seen.StartsWith("File already exists."));
             Assert.StartsWith("Succes", ui.Seen.Last());
+            string opened = dir + "xdg-open.folder";
+            for (int i = 0; i < 100 && !(File.Exists(opened) && File.ReadAllText(opened).EndsWith("\n")); i++)
+                Thread.Sleep(50);
+            Assert.Equal(dir + "\n", File.ReadAllText(opened));
         }
 
         [Fact]
