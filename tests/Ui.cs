@@ -26,6 +26,16 @@ namespace SoundpackComposer.Tests
         readonly Timer timer = new Timer { Interval = 50 };
         bool unexpected;
 
+        /// <summary>
+        /// Mono's file dialog opens in the folder it used last, remembered across runs; where that folder is gone
+        /// it opens a virtual Desktop that refuses a typed path. The tests' dialogs open in the temporary folder.
+        /// </summary>
+        static Ui()
+        {
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
+        }
+
         public Ui()
         {
             timer.Tick += Answer;
@@ -60,14 +70,27 @@ namespace SoundpackComposer.Tests
                 answers.Enqueue(reply);
             answered.Clear();
             timer.Start();
-            action();
-            timer.Stop();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
             if (answers.Count != 0 || unexpected)
                 throw new InvalidOperationException("dialogs seen: " + string.Join(" | ", Seen) + "; left unanswered: " + answers.Count);
         }
 
         void Answer(object sender, EventArgs e)
         {
+            if (unexpected)
+            {
+                // A dialog came that no answer was left for: every dialog is cancelled, so that Do returns and fails.
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
+                    open.DialogResult = DialogResult.Cancel;
+                return;
+            }
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Modal && f.Visible && !answered.Contains(f));
             if (dialog == null)
                 return;
@@ -77,7 +100,6 @@ namespace SoundpackComposer.Tests
             if (answers.Count == 0)
             {
                 unexpected = true;
-                dialog.Close();
                 return;
             }
             object reply = answers.Dequeue();
@@ -93,7 +115,8 @@ namespace SoundpackComposer.Tests
                 All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)reply;
                 reply = dialog.Text.Split(' ')[0];
             }
-            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == (string)reply).PerformClick();
+            // Clicked after this tick, so that a dialog the click opens gets ticks of its own.
+            dialog.BeginInvoke((Action)All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == (string)reply).PerformClick);
         }
 
         public static IEnumerable<Control> All(Control parent)
