@@ -40,6 +40,7 @@ namespace SoundpackComposer
             projectSaved = false;
 
             tabnames.Clear();
+            lbTabNames.Items.Clear();
 
             DefaultInputs();
 
@@ -70,6 +71,7 @@ namespace SoundpackComposer
                     tabPages.Visible = true;
                     projectSaved = false;
                     tabnames.Clear();
+                    lbTabNames.Items.Clear();
 
                     // The project name is the file name between the last directory separator and
                     // ".spccf". For example, "C:\packs\mine.spccf" gives "mine" and a projectDir of
@@ -134,7 +136,7 @@ namespace SoundpackComposer
                             {
                                 // Tab names are comma-separated and numbered from 1 in file order.
                                 // They are also added to the list box, which is cleared at the top
-                                // only by CheckTabNames.
+                                // with tabnames.
                                 temp = temp.Substring(temp.IndexOf('=') + 1);
                                 string[] tempstrings = temp.Split(',');
                                 TabName tempTab;
@@ -1093,8 +1095,7 @@ namespace SoundpackComposer
 
         /// <summary>
         /// Finds the first conflict: an index shared by two non-hidden rows (1), a vsay shared by
-        /// two rows (2), or an empty displayed text (3). The conflicting cells are highlighted. At
-        /// least one row must exist, because the highlight reset indexes the table.
+        /// two rows (2), or an empty displayed text (3). The conflicting cells are highlighted.
         /// </summary>
         private void btnCheck_Click(object sender, EventArgs e) // Verifies the project for equivalent indexes and vsays
         {
@@ -1102,16 +1103,20 @@ namespace SoundpackComposer
             int currentrow = 0, currentrow2 = 0;
 
             // tempi and tempj are the 1-based rows highlighted by the previous check. Their
-            // colours are reset before searching again.
-            if (soundTable.Rows[tempi - 1].Cells[4].Value.ToString() == "No")
-                soundTable.Rows[tempi - 1].Cells[0].Style.ForeColor = Color.Black;
+            // colours are reset before searching again, unless a new, opened or shorter table no
+            // longer has those rows.
+            if (tempi <= soundTable.Rows.Count && tempj <= soundTable.Rows.Count)
+            {
+                if (soundTable.Rows[tempi - 1].Cells[4].Value.ToString() == "No")
+                    soundTable.Rows[tempi - 1].Cells[0].Style.ForeColor = Color.Black;
 
-            if (soundTable.Rows[tempj - 1].Cells[4].Value.ToString() == "No")
-                soundTable.Rows[tempj - 1].Cells[0].Style.ForeColor = Color.Black;
+                if (soundTable.Rows[tempj - 1].Cells[4].Value.ToString() == "No")
+                    soundTable.Rows[tempj - 1].Cells[0].Style.ForeColor = Color.Black;
 
-            soundTable.Rows[tempi - 1].Cells[3].Style.ForeColor = Color.Black;
-            soundTable.Rows[tempj - 1].Cells[3].Style.ForeColor = Color.Black;
-            soundTable.Rows[tempi - 1].Cells[6].Style.BackColor = Color.White;
+                soundTable.Rows[tempi - 1].Cells[3].Style.ForeColor = Color.Black;
+                soundTable.Rows[tempj - 1].Cells[3].Style.ForeColor = Color.Black;
+                soundTable.Rows[tempi - 1].Cells[6].Style.BackColor = Color.White;
+            }
 
             // Both counters are incremented once more after a hit before the loop exits, so the
             // matching rows are currentrow - 1 and currentrow2 - 1.

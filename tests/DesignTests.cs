@@ -40,6 +40,10 @@ namespace SoundpackComposer.Tests
             Assert.Contains("displayed-text values is empty", ui.Seen.Last());
             Assert.Equal(Color.Red, rows[1].Cells[6].Style.BackColor);
             Assert.Equal(Color.Black, rows[2].Cells[3].Style.ForeColor);
+
+            ui.Click("msNew_Click", "No");
+            ui.Click("btnCheck_Click", "OK");
+            Assert.StartsWith("Verification completed", ui.Seen.Last());
         }
 
         [Fact]

@@ -144,6 +144,9 @@ namespace SoundpackComposer.Tests
 
             ui.Click("msSave_Click", dir + "tabs.spccf");
             Assert.Contains("$TN=Soundlist 1,Greetings", File.ReadAllLines(dir + "tabs.spccf"));
+
+            ui.Click("msNew_Click");
+            Assert.Empty(list.Items);
         }
 
         [Fact]
