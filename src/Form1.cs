@@ -134,9 +134,9 @@ namespace SoundpackComposer
                                 tbWindowTTT.Text = temp.Substring(temp.IndexOf('=') + 1);
                             else if (temp.ToUpper().StartsWith("TN"))
                             {
-                                // Tab names are comma-separated and numbered from 1 in file order.
-                                // They are also added to the list box, which is cleared at the top
-                                // with tabnames.
+                                // Tab names are comma-separated and numbered from 1 in file order
+                                // until the rows are read. They are also added to the list box,
+                                // which is cleared at the top with tabnames.
                                 temp = temp.Substring(temp.IndexOf('=') + 1);
                                 string[] tempstrings = temp.Split(',');
                                 TabName tempTab;
@@ -190,6 +190,13 @@ namespace SoundpackComposer
                         temp = sr.ReadLine();
                     }
                     sr.Close();
+
+                    // SaveMethod wrote one name per tab in index order, so the names go to the
+                    // tabs that the rows give in that order, and tabs such as 1 and 3 keep theirs.
+                    List<TabName> loadedNames = tabnames;
+                    CheckTabNames();
+                    for (i = 0; i < tabnames.Count && i < loadedNames.Count; i++)
+                        lbTabNames.Items[i] = tabnames[i].Name = loadedNames[i].Name;
                 }
             }
             catch (Exception ex)
@@ -1136,10 +1143,10 @@ namespace SoundpackComposer
                     else if ((soundTable.Rows[currentrow].Cells[3].Value.ToString() == soundTable.Rows[currentrow2].Cells[3].Value.ToString())
                         && currentrow != currentrow2)
                         result = 2;
-                    else if (soundTable.Rows[currentrow].Cells[6].Value == null)
+                    else if (soundTable.Rows[currentrow].Cells[6].Value + "" == "")
                     {
-                        // A null displayed text becomes "" so the cell has a value once it is
-                        // flagged.
+                        // A text never typed in is null, one read from a file "". A null one
+                        // becomes "" so the cell has a value once it is flagged.
                         soundTable.Rows[currentrow].Cells[6].Value = "";
                         result = 3;
                     }
