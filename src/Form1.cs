@@ -14,7 +14,7 @@ namespace SoundpackComposer
         SoundPlayer soundPlay;
         string projectName, projectDir;
         bool projectSaved = true;
-        int tempi = 1, tempj = 1;
+        int highlightedRow = 1, highlightedRow2 = 1;
 
         List<TabName> tabnames = new List<TabName>();
 
@@ -1109,20 +1109,20 @@ namespace SoundpackComposer
             byte result = 0;
             int currentrow = 0, currentrow2 = 0;
 
-            // tempi and tempj are the 1-based rows highlighted by the previous check. Their
-            // colours are reset before searching again, unless a new, opened or shorter table no
-            // longer has those rows.
-            if (tempi <= soundTable.Rows.Count && tempj <= soundTable.Rows.Count)
+            // highlightedRow and highlightedRow2 are the 1-based rows highlighted by the previous
+            // check. Their colours are reset before searching again, unless a new, opened or
+            // shorter table no longer has those rows.
+            if (highlightedRow <= soundTable.Rows.Count && highlightedRow2 <= soundTable.Rows.Count)
             {
-                if (soundTable.Rows[tempi - 1].Cells[4].Value.ToString() == "No")
-                    soundTable.Rows[tempi - 1].Cells[0].Style.ForeColor = Color.Black;
+                if (soundTable.Rows[highlightedRow - 1].Cells[4].Value.ToString() == "No")
+                    soundTable.Rows[highlightedRow - 1].Cells[0].Style.ForeColor = Color.Black;
 
-                if (soundTable.Rows[tempj - 1].Cells[4].Value.ToString() == "No")
-                    soundTable.Rows[tempj - 1].Cells[0].Style.ForeColor = Color.Black;
+                if (soundTable.Rows[highlightedRow2 - 1].Cells[4].Value.ToString() == "No")
+                    soundTable.Rows[highlightedRow2 - 1].Cells[0].Style.ForeColor = Color.Black;
 
-                soundTable.Rows[tempi - 1].Cells[3].Style.ForeColor = Color.Black;
-                soundTable.Rows[tempj - 1].Cells[3].Style.ForeColor = Color.Black;
-                soundTable.Rows[tempi - 1].Cells[6].Style.BackColor = Color.White;
+                soundTable.Rows[highlightedRow - 1].Cells[3].Style.ForeColor = Color.Black;
+                soundTable.Rows[highlightedRow2 - 1].Cells[3].Style.ForeColor = Color.Black;
+                soundTable.Rows[highlightedRow - 1].Cells[6].Style.BackColor = Color.White;
             }
 
             // Both counters are incremented once more after a hit before the loop exits, so the
@@ -1163,8 +1163,8 @@ namespace SoundpackComposer
                 case 1:
                     soundTable.Rows[currentrow - 1].Cells[0].Style.ForeColor = Color.Red;
                     soundTable.Rows[currentrow2 - 1].Cells[0].Style.ForeColor = Color.Red;
-                    tempi = currentrow;
-                    tempj = currentrow2;
+                    highlightedRow = currentrow;
+                    highlightedRow2 = currentrow2;
                     MessageBox.Show("One or more of the indexes are equivalent, which will result in a multiple-layered textlabel and messy sound-execution.\r\n\r\nRow: "
                         + currentrow + "\r\nIndex: " + soundTable.Rows[currentrow - 1].Cells[0].Value.ToString() + "\r\nVsay: " + soundTable.Rows[currentrow - 1].Cells[3].Value.ToString() + "\r\n\r\nand\r\n\r\nRow: "
                         + currentrow2 + "\r\nIndex: " + soundTable.Rows[currentrow2 - 1].Cells[0].Value.ToString() + "\r\nVsay: " + soundTable.Rows[currentrow2 - 1].Cells[3].Value.ToString(),
@@ -1173,8 +1173,8 @@ namespace SoundpackComposer
                 case 2:
                     soundTable.Rows[currentrow - 1].Cells[3].Style.ForeColor = Color.Red;
                     soundTable.Rows[currentrow2 - 1].Cells[3].Style.ForeColor = Color.Red;
-                    tempi = currentrow;
-                    tempj = currentrow2;
+                    highlightedRow = currentrow;
+                    highlightedRow2 = currentrow2;
                     MessageBox.Show("One or more of the vsay-values are equivalent, which will result in a messy sound-execution.\r\n\r\nRow: "
                         + currentrow + "\r\nIndex: " + soundTable.Rows[currentrow - 1].Cells[0].Value.ToString() + "\r\nVsay: " + soundTable.Rows[currentrow - 1].Cells[3].Value.ToString() + "\r\n\r\nand\r\n\r\nRow: "
                         + currentrow2 + "\r\nIndex: " + soundTable.Rows[currentrow2 - 1].Cells[0].Value.ToString() + "\r\nVsay: " + soundTable.Rows[currentrow2 - 1].Cells[3].Value.ToString(),
@@ -1182,7 +1182,7 @@ namespace SoundpackComposer
                     break;
                 case 3:
                     soundTable.Rows[currentrow - 1].Cells[6].Style.BackColor = Color.Red;
-                    tempi = currentrow;
+                    highlightedRow = currentrow;
                     MessageBox.Show("One or more of the displayed-text values is empty, which will result in a failed execution of the sound."
                         , "Verification failure", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     break;
