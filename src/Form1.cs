@@ -989,9 +989,8 @@ namespace SoundpackComposer
 
         private void tabPages_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Tab page 1 is Design. Its tab list is refreshed from the sound rows each time it is
-            // shown.
-            if (tabPages.SelectedTab == tabPages.TabPages[1])
+            // The Design tab's list is refreshed from the sound rows each time it is shown.
+            if (tabPages.SelectedTab == tabDesign)
                 CheckTabNames();
         }
 
